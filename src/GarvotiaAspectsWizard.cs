@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Microsoft.VisualStudio.TemplateWizard;
+using EnvDTE;
+
+namespace Garvotia.VisualStudio.Template.Wizard
+{
+    public class GarvotiaAspectsWizard : IWizard
+    {
+        // This method is called before opening any item that
+        // has the OpenInEditor attribute.
+        public void BeforeOpeningFile(ProjectItem projectItem)
+        {
+        }
+
+        public void ProjectFinishedGenerating(Project project)
+        {
+        }
+
+        // This method is only called for item templates,
+        // not for project templates.
+        public void ProjectItemFinishedGenerating(ProjectItem
+            projectItem)
+        {
+        }
+
+        // This method is called after the project is created.
+        public void RunFinished()
+        {
+        }
+
+        GarvotiaAspectsInputForm m_inputForm;
+        
+
+        public void RunStarted(object automationObject,
+            Dictionary<string, string> replacementsDictionary,
+            WizardRunKind runKind, object[] customParams)
+        {
+            // Only new-item runs prompt. Other run kinds leave the dictionary untouched.
+            if (runKind == WizardRunKind.AsNewItem)
+            {
+                m_inputForm = new GarvotiaAspectsInputForm();
+                m_inputForm.ShowDialog();
+
+                // AspectName is null when the dialog was closed without pressing OK.
+                m_aspectName = m_inputForm.AspectName;
+                // After Clear only $aspectname$ remains, so the item template cannot rely on any
+                // token the environment filled in.
+                replacementsDictionary.Clear();
+                replacementsDictionary.Add("$aspectname$", m_aspectName);
+            }
+        }
+
+        public bool ShouldAddProjectItem(string filePath)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Static, so the last entered name is shared across instances in the process.
+        /// </summary>
+        private static string m_aspectName;   
+    }
+}
