@@ -14,12 +14,15 @@ namespace Example
         {
             if (args.Length == 1 && args[0] == "service")
             {
-                // The multi-project template's run asks for the service name; each project's run follows.
-                Dictionary<string, string> solution = Run(new GarvotiaServiceWizard(), WizardRunKind.AsMultiProject, "$projectname$", "GarvotiaSolution");
+                // The multi-project template's run asks for the service name; each project's run
+                // follows, and the template's run finishes after them.
+                IWizard template = new GarvotiaServiceWizard();
+                Dictionary<string, string> solution = Run(template, WizardRunKind.AsMultiProject, "$projectname$", "GarvotiaSolution", false);
                 foreach (String project in new[] { "Service", "Common", "Handler" })
                 {
                     Run(new GarvotiaServiceWizard(), WizardRunKind.AsNewProject, "$projectname$", String.Format("Garvotia.{0}.{1}", solution["$servicename$"], project));
                 }
+                template.RunFinished();
                 return 0;
             }
             if (args.Length == 1 && args[0] == "aspect")
@@ -31,11 +34,11 @@ namespace Example
             return 2;
         }
 
-        static Dictionary<string, string> Run(IWizard wizard, WizardRunKind runKind, String key, String value)
+        static Dictionary<string, string> Run(IWizard wizard, WizardRunKind runKind, String key, String value, bool finish = true)
         {
             Dictionary<string, string> replacements = new Dictionary<string, string> { { key, value } };
             wizard.RunStarted(null, replacements, runKind, new object[0]);
-            wizard.RunFinished();
+            if (finish) wizard.RunFinished();
             Console.WriteLine(runKind);
             foreach (KeyValuePair<string, string> pair in replacements)
             {

@@ -41,12 +41,13 @@ namespace Garvotia.VisualStudio.Template.Wizard
             {
                 m_inputForm = new GarvotiaAspectsInputForm();
                 m_inputForm.ShowDialog();
+                m_inputForm.Dispose();
 
-                // AspectName is null when the dialog was closed without pressing OK.
+                // AspectName is null when the dialog was closed without pressing OK, which cancels
+                // the wizard.
                 m_aspectName = m_inputForm.AspectName;
-                // After Clear only $aspectname$ remains, so the item template cannot rely on any
-                // token the environment filled in.
-                replacementsDictionary.Clear();
+                if (m_aspectName == null) throw new WizardCancelledException();
+                // The tokens the environment filled in stay beside $aspectname$.
                 replacementsDictionary.Add("$aspectname$", m_aspectName);
             }
         }

@@ -28,12 +28,15 @@ namespace Garvotia.VisualStudio.Template.Wizard
         // This method is called after the project is created.
         public void RunFinished()
         {
+            // Only a run that prompted drops the name: the multi-project run finishes after its
+            // projects, so a project created later on its own prompts again.
+            if (m_inputForm != null) s_svcName = null;
         }
 
         GarvotiaServiceInputForm m_inputForm;
         /// <summary>
         /// Static so the name entered during a multi-project run outlives the instance that
-        /// prompted for it. Nothing here resets it.
+        /// prompted for it. RunFinished of the run that prompted resets it.
         /// </summary>
         private static String s_svcName = null;
 
@@ -48,8 +51,11 @@ namespace Garvotia.VisualStudio.Template.Wizard
             {
                 m_inputForm = new GarvotiaServiceInputForm();
                 m_inputForm.ShowDialog();
+                m_inputForm.Dispose();
 
                 s_svcName = m_inputForm.ServiceName;
+                // ServiceName is null when the dialog was closed without pressing OK.
+                if (s_svcName == null) throw new WizardCancelledException();
                 // Add throws if the key is already present.
                 replacementsDictionary.Add("$servicename$", s_svcName);
                 replacementsDictionary.Add("$onlyservicename$", GetOnlyServiceName(s_svcName));
@@ -65,6 +71,8 @@ namespace Garvotia.VisualStudio.Template.Wizard
                     m_inputForm = new GarvotiaServiceInputForm();
 
                     m_inputForm.ShowDialog();
+                    m_inputForm.Dispose();
+                    if (m_inputForm.ServiceName == null) throw new WizardCancelledException();
 
                     replacementsDictionary.Add("$servicename$", m_inputForm.ServiceName);
                     replacementsDictionary.Add("$onlyservicename$", GetOnlyServiceName(m_inputForm.ServiceName));

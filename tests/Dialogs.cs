@@ -13,8 +13,9 @@ namespace Garvotia.VisualStudio.Template.Wizard.Tests
     {
         /// <summary>
         /// Runs show while a timer plays the user: each name dialog that opens gets the next of names
-        /// typed into its text box and its OK button clicked, and each message box is closed. Fails
-        /// when a name is left over or a dialog opens with none left. Returns the message boxes seen.
+        /// typed into its text box and its OK button clicked (a null name closes it without OK), and
+        /// each message box is closed. Fails when a name is left over or a dialog opens with none
+        /// left. Returns the message boxes seen.
         /// </summary>
         public static int Answer(Action show, String textBoxName, String okName, params String[] names)
         {
@@ -44,6 +45,11 @@ namespace Garvotia.VisualStudio.Template.Wizard.Tests
                         else if (left.Count == 0)
                         {
                             unasked++;
+                            top.Close();
+                        }
+                        else if (left.Peek() == null)
+                        {
+                            left.Dequeue();
                             top.Close();
                         }
                         else
