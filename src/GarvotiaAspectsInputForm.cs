@@ -20,7 +20,7 @@ namespace Garvotia.VisualStudio.Template.Wizard
         string m_aspectName;
         private void okBtn_Click(object sender, EventArgs e)
         {
-            if (String.IsNullOrEmpty(this.aspectNameTxtBox.Text) || this.aspectNameTxtBox.Text.Length < 1)
+            if (String.IsNullOrEmpty(this.aspectNameTxtBox.Text))
             {
                 MessageBox.Show("Enter the aspect name");
                 return;
@@ -28,8 +28,7 @@ namespace Garvotia.VisualStudio.Template.Wizard
 
             // The pattern matches any single whitespace or listed symbol anywhere in the text, so
             // one such character rejects the name. Letters, digits, dots and underscores pass.
-            bool rgx = System.Text.RegularExpressions.Regex.IsMatch(this.aspectNameTxtBox.Text, @"[\s""'`~!@#$%^&*(),:;{}\[\]|\\?/-]+");
-            if (rgx)
+            if (System.Text.RegularExpressions.Regex.IsMatch(this.aspectNameTxtBox.Text, @"[\s""'`~!@#$%^&*(),:;{}\[\]|\\?/-]+"))
             {
                 MessageBox.Show("Any of the \"'`~!@#$%^&*(),:;{}[]|\\?/- or space characters not allowed");
                 return;

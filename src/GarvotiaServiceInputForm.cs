@@ -24,14 +24,13 @@ namespace Garvotia.VisualStudio.Template.Wizard
         string m_serviceName;
         private void OkBtn_Click(object sender, EventArgs e)
         {
-            if (String.IsNullOrEmpty(this.SvcNameTxtBox.Text) || this.SvcNameTxtBox.Text.Length < 1)
+            if (String.IsNullOrEmpty(this.SvcNameTxtBox.Text))
             {
                 MessageBox.Show("Enter the service name");
                 return;
             }
 
-            bool rgx = System.Text.RegularExpressions.Regex.IsMatch(this.SvcNameTxtBox.Text, @"[\s""'`~!@#$%^&*(),:;{}\[\]|\\?/-]+");
-            if (rgx)
+            if (System.Text.RegularExpressions.Regex.IsMatch(this.SvcNameTxtBox.Text, @"[\s""'`~!@#$%^&*(),:;{}\[\]|\\?/-]+"))
             {
                 MessageBox.Show("Any of the \"'`~!@#$%^&*(),:;{}[]|\\?/- or space characters not allowed");
                 return;
