@@ -45,10 +45,10 @@ namespace Garvotia.VisualStudio.Template.Wizard
 
                 // AspectName is null when the dialog was closed without pressing OK, which cancels
                 // the wizard.
-                m_aspectName = m_inputForm.AspectName;
-                if (m_aspectName == null) throw new WizardCancelledException();
+                s_aspectName = m_inputForm.AspectName;
+                if (s_aspectName == null) throw new WizardCancelledException();
                 // The tokens the environment filled in stay beside $aspectname$.
-                replacementsDictionary.Add("$aspectname$", m_aspectName);
+                replacementsDictionary.Add("$aspectname$", s_aspectName);
             }
         }
 
@@ -60,6 +60,6 @@ namespace Garvotia.VisualStudio.Template.Wizard
         /// <summary>
         /// Static, so the last entered name is shared across instances in the process.
         /// </summary>
-        private static string m_aspectName;   
+        private static string s_aspectName;   
     }
 }
